@@ -43,10 +43,11 @@ public class ZombieSense : MonoBehaviour {
 				anim.SetBool ("IsShooting", true);
 				PlayAttackSound ();
 			} else {
+				nav.Resume ();
 				anim.SetBool ("IsShooting", false);
 			}
 		} else {
-			nav.Stop ();
+			nav.Resume ();
 		}
 	}
 	void OnTriggerEnter (Collider other){

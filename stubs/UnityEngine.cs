@@ -46,6 +46,7 @@ namespace UnityEngine {
 	public class NavMeshAgent : Component {
 		public void SetDestination (Vector3 target) => Debug.Log ("heading to " + target);
 		public void Stop () => Debug.Log ("stopped");
+		public void Resume () => Debug.Log ("resumed");
 	}
 	public class Animator : Component {
 		public void SetBool (string name, bool value) => Debug.Log (name + " " + value);

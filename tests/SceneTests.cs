@@ -16,16 +16,16 @@ public class SceneTests {
 
 	[Fact]
 	public void ZombieChasesAndAttacks () {
-		Assert.EndsWith ("/I can smell you../Speed 1/playing/heading to <1, 0, 0>/stopped/IsShooting True/heading to <9, 0, 0>/IsShooting False/heading to <1, 0, 0>/stopped/IsShooting True/playing/", Log ("OnTriggerEnter", "1", "9", "1"));
+		Assert.EndsWith ("/I can smell you../Speed 1/playing/heading to <1, 0, 0>/stopped/IsShooting True/heading to <9, 0, 0>/resumed/IsShooting False/heading to <1, 0, 0>/stopped/IsShooting True/playing/", Log ("OnTriggerEnter", "1", "9", "1"));
 	}
 
 	[Fact]
 	public void AttackShootsOnlyWithinTwoUnits () {
-		Assert.EndsWith ("/playing/IsShooting True/Attacking/stopped/playing/IsShooting False/", Log ("Attack", "3", "Attack"));
+		Assert.EndsWith ("/playing/IsShooting True/Attacking/resumed/playing/IsShooting False/", Log ("Attack", "3", "Attack"));
 	}
 
 	[Fact]
 	public void ZombieWandersOffWhenPlayerLeaves () {
-		Assert.Matches (@"/heading to <\d+, 0, \d+>/$", Log ("OnTriggerEnter", "OnTriggerExit"));
+		Assert.Matches (@"/heading to <\d+, 0, \d+>/resumed/$", Log ("OnTriggerEnter", "OnTriggerExit", "9"));
 	}
 }
